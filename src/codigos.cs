@@ -10,7 +10,7 @@ namespace WelleNix
     /// not turned into an empty string.
     /// </summary>
     [MetadataType(typeof(codigosMetadata))]
-    public class codigos
+    public partial class codigos
     {
         private string _nombre;
         private string _codigo;

@@ -9,7 +9,7 @@ namespace WelleNix
     /// not from this class.
     /// </summary>
     [MetadataType(typeof(cuentas_auxiliaresMetadata))]    
-    public class cuentas_auxiliares
+    public partial class cuentas_auxiliares
     {
         public cuentas_auxiliares()
         {

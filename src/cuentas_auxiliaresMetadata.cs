@@ -5,7 +5,6 @@ namespace WelleNix
     using System.Runtime.Serialization;
     using Newtonsoft.Json;
     
-    [MetadataTypeAttribute(typeof(cuentas_auxiliaresMetadata))]
     public partial class cuentas_auxiliares
     {
     }

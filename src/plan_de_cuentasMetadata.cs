@@ -6,7 +6,6 @@ namespace WelleNix
     using System.Runtime.Serialization;
     using Newtonsoft.Json;
     
-    [MetadataTypeAttribute(typeof(plan_de_cuentasMetadata))]
     public partial class plan_de_cuentas
     {
     }

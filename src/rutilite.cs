@@ -1,0 +1,12 @@
+using System;
+
+namespace WelleNix
+{
+    /// <summary>
+    /// Utility routine.
+    /// </summary>
+    public class rutilite
+    {
+        public int dbl_fila { get; set; }
+    }
+}
