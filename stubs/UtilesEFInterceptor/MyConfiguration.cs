@@ -29,7 +29,7 @@ namespace UtilesEF
 
     /// <summary>
     /// Creates each table of the model's store schema that the database lacks, read from the
-    /// context's metadata: a column per property, the entity key as primary key, and an
+    /// context's metadata: a column per property, the entity key as primary key, and a
     /// store-generated single key as SQLite's INTEGER PRIMARY KEY AUTOINCREMENT.
     /// </summary>
     public class CreateTablesIfMissing : IDatabaseInitializer<PeltezoEntities>
