@@ -1548,10 +1548,9 @@ namespace WelleNix
 			if (GetBooleanFromString(anulada))
 				{
 				vEstadoMAX = "A";
-				// For a voided record the stock position holds a NUL character instead of "-", so
-				// the result still has three leading characters but one of them is non-printing.
-				// Example: anulada "S", cumplido "P" gives "A-", then NUL, then " PC".
-				vEstadoS = "\0";
+				// For a voided record the stock position holds "-", so the result still has three
+				// leading characters. Example: anulada "S", cumplido "P" gives "A-- PC".
+				vEstadoS = "-";
 				}
 			else
 				{

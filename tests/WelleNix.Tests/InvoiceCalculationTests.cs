@@ -57,7 +57,7 @@ public class InvoiceCalculationTests
     [InlineData("", "", "", "", "P", "--- PC")]
     [InlineData("n", "", "N", "", "X", "--- TC")]
     [InlineData("", "", "", "", "Z", "---")]
-    [InlineData("S", "S", "S", "S", "P", "A-\0 PC")]
+    [InlineData("S", "S", "S", "S", "P", "A-- PC")]
     public void EstadoMaxJoinsTheStatusFlags(string impresa, string anulada, string contabilizada, string stock, string cumplido, string expected)
     {
         var header = new facturas_cabezal { impresa = impresa, anulada = anulada, contabilizada = contabilizada, stock = stock, cumplido = cumplido };
