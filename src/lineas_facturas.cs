@@ -768,7 +768,8 @@ namespace WelleNix
             else
             {
                 // With no header loaded, only the line's own calculator is available.
-                CalculoVirtual.CalcularVirtualLinea(this, VirtualValoresIniciales);
+                if (CalculoVirtual != null)
+                    CalculoVirtual.CalcularVirtualLinea(this, VirtualValoresIniciales);
             }
         }
 
@@ -795,7 +796,8 @@ namespace WelleNix
             }
             else
             {
-                CalculoVirtual.CalcularVirtualLinea(this, VirtualValoresIniciales);
+                if (CalculoVirtual != null)
+                    CalculoVirtual.CalcularVirtualLinea(this, VirtualValoresIniciales);
             }
         }
 

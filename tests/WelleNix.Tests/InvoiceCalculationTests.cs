@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using WelleNix;
 using Xunit;
 
@@ -109,5 +111,8 @@ public class InvoiceCalculationTests
         var line = new lineas_facturas { CalculoVirtual = own };
         Assert.Equal(10m, line.NetoCIV);
         Assert.Equal(new[] { "line" }, own.Calls);
+
+        line.CalculoVirtual = null;
+        Assert.Equal(10m, (decimal)JObject.Parse(JsonConvert.SerializeObject(line))["NetoCIV"]);
     }
 }
